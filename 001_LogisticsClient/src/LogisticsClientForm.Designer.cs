@@ -51,6 +51,7 @@ namespace LogisticsClient
         private System.Windows.Forms.Button buttonEx13;
         private System.Windows.Forms.Button buttonEx11;
         private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.CheckBox checkBox1;
        
 
         /// <summary>
@@ -85,6 +86,7 @@ namespace LogisticsClient
             this.buttonEx13 = new System.Windows.Forms.Button();
             this.buttonEx11 = new System.Windows.Forms.Button();
             this.textBox1 = new System.Windows.Forms.TextBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
             this.panel21.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -135,6 +137,17 @@ namespace LogisticsClient
             this.button1.TabIndex = 12;
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // checkBox1
+            // 
+            this.checkBox1.AutoSize = true;
+            this.checkBox1.Location = new System.Drawing.Point(150, 436);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.Size = new System.Drawing.Size(48, 16);
+            this.checkBox1.TabIndex = 27;
+            this.checkBox1.Text = "私聊";
+            this.checkBox1.UseVisualStyleBackColor = true;
+            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
             // lbChatters
             // 
@@ -210,6 +223,7 @@ namespace LogisticsClient
             this.BackColor = System.Drawing.SystemColors.InactiveCaption;
             this.BackgroundImage = (System.Drawing.Image)(resources.GetObject("$this.BackgroundImage"));
             this.ClientSize = new System.Drawing.Size(544, 461);
+            this.Controls.Add(this.checkBox1);
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.buttonEx11);
             this.Controls.Add(this.panel21);

@@ -300,7 +300,7 @@ namespace LogisticsClient
             // CONN uses username, while CHAT, PRIV and GONE use clientname. Both must hold the
             // same name before connecting.
             clientname = username;
-            serveraddress ="203.0.113.10";
+            serveraddress = System.Configuration.ConfigurationManager.AppSettings["ChatServerAddress"];
             EstablishConnection();
             if (connected==true)
             {
@@ -381,6 +381,11 @@ namespace LogisticsClient
 
                 }
             }
+        }
+
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+            privatemode = checkBox1.Checked;
         }
 
         private void buttonEx13_MouseEnter(object sender, EventArgs e)
