@@ -45,12 +45,15 @@ namespace LogisticsClient.Tests
             throw new TimeoutException(name + " did not start");
         }
 
+        public static string Database;
+
         /// <summary>The SQL Server stand-in on the port of the tests' App.config, on a new database.</summary>
         public static Process StartSqlServer()
         {
             string source = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString).DataSource;
             string port = source.Substring(source.IndexOf(',') + 1);
             string db = Path.Combine(Path.GetTempPath(), "logistics-test-" + Guid.NewGuid().ToString("N") + ".db");
+            Database = db;
             return Start("SqlServer", port + " " + db + " " + Path.Combine(Root, "db", "Logistics.sql"), int.Parse(port));
         }
 
@@ -74,6 +77,8 @@ namespace LogisticsClient.Tests
         public void Dispose()
         {
             process.Kill();
+            process.WaitForExit();
+            File.Delete(StandIns.Database);
         }
     }
 
