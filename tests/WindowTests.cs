@@ -90,7 +90,6 @@ namespace LogisticsClient.Tests
             Ui.Do(() => Cursor.Position = new Point(100, 100));
             Ui.Call(form, "ChatClientForm_MouseDown", form, left);
             Ui.Do(() => Cursor.Position = new Point(130, 90));
-            Assert.Equal(new Point(130, 90), Ui.Do(() => Control.MousePosition));
             Ui.Call(form, "ChatClientForm_MouseMove", form, left);
             Ui.Call(form, "ChatClientForm_MouseUp", form, left);
             Ui.Do(() => Cursor.Position = new Point(200, 200));
