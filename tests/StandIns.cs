@@ -45,15 +45,11 @@ namespace LogisticsClient.Tests
             throw new TimeoutException(name + " did not start");
         }
 
-        public static string Database;
-
         /// <summary>The SQL Server stand-in on the port of the tests' App.config, on a new database.</summary>
-        public static Process StartSqlServer()
+        public static Process StartSqlServer(string db)
         {
             string source = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString).DataSource;
             string port = source.Substring(source.IndexOf(',') + 1);
-            string db = Path.Combine(Path.GetTempPath(), "logistics-test-" + Guid.NewGuid().ToString("N") + ".db");
-            Database = db;
             return Start("SqlServer", port + " " + db + " " + Path.Combine(Root, "db", "Logistics.sql"), int.Parse(port));
         }
 
@@ -72,13 +68,19 @@ namespace LogisticsClient.Tests
 
     public sealed class SqlServerFixture : IDisposable
     {
-        readonly Process process = StandIns.StartSqlServer();
+        readonly string db = Path.Combine(Path.GetTempPath(), "logistics-test-" + Guid.NewGuid().ToString("N") + ".db");
+        readonly Process process;
+
+        public SqlServerFixture()
+        {
+            process = StandIns.StartSqlServer(db);
+        }
 
         public void Dispose()
         {
             process.Kill();
             process.WaitForExit();
-            File.Delete(StandIns.Database);
+            File.Delete(db);
         }
     }
 

@@ -200,17 +200,18 @@ static class Program
             if (parameters != null) cmd.Parameters.AddRange(parameters);
             using SqliteDataReader reader = cmd.ExecuteReader();
             int changed = -1;
+            void CountChanges()
+            {
+                if (reader.RecordsAffected == changed) return;
+                w.Bytes(Done(statementDone, 0x11, 0xC3, reader.RecordsAffected - Math.Max(changed, 0)));
+                changed = reader.RecordsAffected;
+            }
             do
             {
-                if (reader.RecordsAffected != changed)
-                {
-                    w.Bytes(Done(statementDone, 0x11, 0xC3, reader.RecordsAffected - Math.Max(changed, 0)));
-                    changed = reader.RecordsAffected;
-                }
+                CountChanges();
                 if (reader.FieldCount > 0) w.Bytes(ResultSet(reader, statementDone));
             } while (reader.NextResult());
-            if (reader.RecordsAffected != changed)
-                w.Bytes(Done(statementDone, 0x11, 0xC3, reader.RecordsAffected - Math.Max(changed, 0)));
+            CountChanges();
         }
         catch (SqliteException e)
         {
