@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 using Xunit;
 
 namespace LogisticsClient.Tests
@@ -68,10 +67,15 @@ namespace LogisticsClient.Tests
             Assert.False(dal.DeleteList("x, ,'y'"));
             Assert.NotNull(dal.GetModel(kept));
 
-            Model.T_Car noName = Car(null, 99);
-            Assert.Throws<SqlException>(() => dal.Add(noName));
-            Assert.Equal(1, dal.GetRecordCount("AreaId=99"));
-            dal.Delete(kept);
+            Model.T_Car noCard = Car("no card", 99);
+            noCard.AdminCard = "";
+            Model.T_Car read = dal.GetModel(dal.Add(noCard));
+            Assert.Null(read.AdminCard);
+            read.CarName = "changed";
+            Assert.True(dal.Update(read));
+            Assert.Equal("changed", dal.GetModel(read.CarId).CarName);
+            Assert.Equal(2, dal.GetRecordCount("AreaId=99"));
+            dal.DeleteList(kept + "," + read.CarId);
         }
     }
 }

@@ -12,6 +12,11 @@ namespace Maticsoft.DBUtility
         static SqlCommand Command(SqlConnection connection, string sql, SqlParameter[] parameters)
         {
             SqlCommand cmd = new SqlCommand(sql, connection);
+            foreach (SqlParameter parameter in parameters)
+            {
+                // A null value is sent as SQL NULL; SqlClient would otherwise send no value at all.
+                if (parameter.Value == null) parameter.Value = System.DBNull.Value;
+            }
             cmd.Parameters.AddRange(parameters);
             return cmd;
         }
