@@ -72,8 +72,12 @@ namespace LogisticsClient.Tests
             Ui.WaitFor(() => Ui.Log(ann).Contains("bob: 你好") && Ui.Log(bob).Contains("bob: 你好"));
 
             Type(ann, "hi all");
-            Ui.Call(ann, "ChatOut_KeyDown", ann, new KeyEventArgs(Keys.Return));
+            Ui.PressReturn(Ui.Field<TextBox>(ann, "ChatOut"));
             Ui.WaitFor(() => Ui.Log(bob).Contains("ann: hi all") && Ui.Log(ann).Contains("ann: hi all"));
+            Assert.Equal("", Ui.Do(() => Ui.Field<TextBox>(ann, "ChatOut").Text));
+            Ui.Do(() => Ui.Field<TextBox>(ann, "ChatOut").AppendText("again"));
+            Ui.Do(() => Ui.Field<Button>(ann, "btnSend").PerformClick());
+            Ui.WaitFor(() => Ui.Log(bob).Contains("ann: again"));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -74,6 +75,14 @@ namespace LogisticsClient.Tests
         public static void Call(object form, string name, params object[] arguments)
         {
             Do(() => form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, arguments));
+        }
+
+        /// <summary>A real Return key, typed with xdotool into the box once it has the focus.</summary>
+        public static void PressReturn(Control box)
+        {
+            Do(() => { box.FindForm().Activate(); box.Focus(); });
+            WaitFor(() => Do(() => box.Focused));
+            Process.Start(new ProcessStartInfo("xdotool", "key Return") { UseShellExecute = false }).WaitForExit();
         }
 
         public static string Log(LogisticsClientForm form)

@@ -336,6 +336,8 @@ namespace LogisticsClient
          {
             if (e.KeyCode == Keys.Return)
             {
+                // The Return that sends is not typed into the box as a line break.
+                e.SuppressKeyPress = true;
                 // send
 
                 try
