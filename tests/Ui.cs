@@ -17,6 +17,8 @@ namespace LogisticsClient.Tests
         {
             Control control = null;
             var ready = new ManualResetEventSlim();
+            // Controls touched from another thread throw, as under a debugger on Windows.
+            Control.CheckForIllegalCrossThreadCalls = true;
             var thread = new Thread(() =>
             {
                 control = new Control();
@@ -47,7 +49,7 @@ namespace LogisticsClient.Tests
 
         /// <summary>
         /// Closes the chat windows that a test left open, once the stopped chat stand-in's QUIT has
-        /// ended their receive threads (Mono may crash when a window aborts a running one).
+        /// ended their receive threads.
         /// </summary>
         public static void CloseAll()
         {

@@ -133,11 +133,14 @@ namespace LogisticsClient
 
                     if (splitdata[0] == "PRIV")
                     {
-                        rtbChatIn.AppendText("Private from ");
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            rtbChatIn.AppendText("Private from ");
 
-                        rtbChatIn.AppendText(splitdata[1].Trim());
+                            rtbChatIn.AppendText(splitdata[1].Trim());
 
-                        rtbChatIn.AppendText(splitdata[2] + "\r\n");
+                            rtbChatIn.AppendText(splitdata[2] + "\r\n");
+                        });
                     }
                     if (splitdata[0] == "JOIN")
                     {
@@ -155,16 +158,19 @@ namespace LogisticsClient
                         // the GONE removal, so that ListBox.Remove finds them by equality.
                         String clientoadd = splitdata[1].Trim(new char[] { '\r', '\n' });
 
-                        lbChatters.Items.Add(clientoadd);//把加入的用户加入到列表中
+                        this.Invoke((MethodInvoker)delegate { lbChatters.Items.Add(clientoadd); });//把加入的用户加入到列表中
                     }//用户加入到聊天室，双方通告
                     if (splitdata[0] == "GONE")
                     {
-                        rtbChatIn.AppendText(splitdata[1].Trim());
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            rtbChatIn.AppendText(splitdata[1].Trim());
 
-                        rtbChatIn.AppendText(" has left the Chat\r\n");
+                            rtbChatIn.AppendText(" has left the Chat\r\n");
 
-                        // Removing a name that is not in the list does nothing.
-                        lbChatters.Items.Remove(splitdata[1].Trim(new char[] { '\r', '\n' }));//从列表移除
+                            // Removing a name that is not in the list does nothing.
+                            lbChatters.Items.Remove(splitdata[1].Trim(new char[] { '\r', '\n' }));//从列表移除
+                        });
                     }
                     // The server's QUIT closes the stream and socket and stops the loop.
                     if (splitdata[0] == "QUIT")
@@ -177,7 +183,7 @@ namespace LogisticsClient
 
                         connected = false;
 
-                        btnSend.Enabled = false;
+                        this.Invoke((MethodInvoker)delegate { btnSend.Enabled = false; });
 
                     }
 
@@ -203,6 +209,11 @@ namespace LogisticsClient
 
         private void QuitChat()
         {
+            // The receive thread is aborted while it still waits in Read: once the socket is
+            // closed, ReceiveChat retries its failing reads at once, and under Mono an abort
+            // that meets that loop may crash the runtime.
+            if (receive != null)
+                if (receive.IsAlive) receive.Abort();
             if (connected == true)
             {
                 try
@@ -221,8 +232,6 @@ namespace LogisticsClient
             }
             }
             if (logging == true) logwriter.Close();
-            if (receive != null)
-                if (receive.IsAlive) receive.Abort();
             this.Text = "LogisticsClient";
 
         }
