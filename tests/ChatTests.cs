@@ -120,6 +120,15 @@ namespace LogisticsClient.Tests
         }
 
         [Fact]
+        public void ServerDroppingWithoutQuitEndsTheReceiveThread()
+        {
+            LogisticsClientForm ann = Ui.Open("ann");
+            chat.Kill();
+            chat.WaitForExit();
+            Ui.WaitFor(() => !Ui.Field<Thread>(ann, "receive").IsAlive);
+        }
+
+        [Fact]
         public void CloseAsksAndTellsTheOthers()
         {
             LogisticsClientForm ann = Ui.Open("ann");

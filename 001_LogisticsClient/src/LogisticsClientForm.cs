@@ -62,7 +62,7 @@ namespace LogisticsClient
                 // succeeds or fails.
                 clientsocket = new TcpClient(serveraddress, serverport);
                 ns = clientsocket.GetStream();
-                sr = new StreamReader(ns);
+                sr = new StreamReader(ns, System.Text.Encoding.Default);
                 connected = true;
             }
             catch (System.Exception)
@@ -104,22 +104,25 @@ namespace LogisticsClient
         /// </summary>
         private void ReceiveChat()
         {
-            // The loop ends only on a QUIT message or a thread abort. Exceptions are swallowed and
-            // the next read is tried.
+            // The loop ends on a QUIT message, when the connection is closed or fails, or on a
+            // thread abort. Other exceptions are swallowed and the next read is tried.
             bool exitThread = true;
             while (exitThread)
             {
                 try
                 { 
-                    byte[] b = new byte[2048];
+                    char[] b = new char[2048];
 
-                    // Each read is parsed as one whole message of at most 2048 bytes. A read of 0
-                    // bytes gives an empty string that matches no tag, and the loop reads again.
-                    int count = ns.Read(b, 0, b.Length);
+                    // Each read is parsed as one whole message of at most 2048 characters. It reads
+                    // through sr, which may already hold what came after the member list.
+                    int count = sr.Read(b, 0, b.Length);
+
+                    // A read of 0 characters means that the server closed the connection.
+                    if (count == 0) exitThread = false;
 
                     // Every send and receive uses Encoding.Default, the system ANSI code page, so
                     // the server must use the same code page.
-                    String Msg = System.Text.Encoding.Default.GetString(b, 0, count);
+                    String Msg = new String(b, 0, count);
                     String[] splitdata = Msg.Split(new char[] { '|' });
                     if (splitdata[0] == "CHAT")
                     {
@@ -127,7 +130,7 @@ namespace LogisticsClient
 
                         // This runs on the receive thread, so the append is marshalled to the UI
                         // thread with Invoke.
-                        this.Invoke(dd, new object[] { splitdata[1] });
+                        this.Invoke(dd, new object[] { String.Join("|", splitdata, 1, splitdata.Length - 1) });
 
                     }
 
@@ -139,7 +142,7 @@ namespace LogisticsClient
 
                             rtbChatIn.AppendText(splitdata[1].Trim());
 
-                            rtbChatIn.AppendText(splitdata[2] + "\r\n");
+                            rtbChatIn.AppendText(String.Join("|", splitdata, 2, splitdata.Length - 2) + "\r\n");
                         });
                     }
                     if (splitdata[0] == "JOIN")
@@ -189,6 +192,11 @@ namespace LogisticsClient
 
 
 
+                }
+                catch (System.Exception ex) when (ex is IOException || ex is ObjectDisposedException)
+                {
+                    // The connection failed or was closed, so every further read fails as well.
+                    exitThread = false;
                 }
                 catch (System.Exception)
                 {
@@ -249,8 +257,8 @@ namespace LogisticsClient
 
                 if (!privatemode)
                 {
-                    // The trailing CRLF is sent because receivers append field 1 to the log as it
-                    // is.
+                    // The trailing CRLF is sent because receivers append the text after the tag to
+                    // the log as it is.
                     string theMessage = "CHAT" + '|' + clientname + ": " + ChatOut.Text + "\r\n";
 
                     byte[] bbb = System.Text.Encoding.Default.GetBytes(theMessage);
@@ -268,7 +276,7 @@ namespace LogisticsClient
                     string selecteduser = lbChatters.SelectedItem.ToString();
 
                     // The field order is tag, sender, ": text", recipient. A '|' typed in the text
-                    // adds extra fields when the message is split.
+                    // adds extra fields when the message is split, which the receiver joins again.
                     string theMessage = "PRIV" + '|' + clientname + "|: " + ChatOut.Text + "|" + selecteduser;
 
                     byte[] bbb = System.Text.Encoding.Default.GetBytes(theMessage);
@@ -306,6 +314,9 @@ namespace LogisticsClient
                 textBox1.Text =sdr[0].ToString();
                 
             }
+            // The reader was opened with CommandBehavior.CloseConnection, so closing it closes the
+            // connection too.
+            sdr.Close();
             // CONN uses username, while CHAT, PRIV and GONE use clientname. Both must hold the
             // same name before connecting.
             clientname = username;
