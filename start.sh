@@ -15,7 +15,7 @@ if ! up 7878; then
   exec 3> >(exec dotnet stubs/ChatServer/bin/Debug/net10.0/ChatServer.dll)
 fi
 until up 14330 && up 7878; do sleep 0.2; done
-app="mono 001_LogisticsClient/bin/Debug/net48/LogisticsClient.exe"
+app="mono LogisticsClient/bin/Debug/net48/LogisticsClient.exe"
 if [ -n "$DISPLAY" ]; then $app "$1" || true; else xvfb-run -a $app "$1" || true; fi
 exec 3>&-
 if [ -n "$sql" ]; then kill "$sql"; fi
