@@ -241,10 +241,10 @@ namespace LogisticsClient
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "聊天室";
             this.Load += new System.EventHandler(this.LogisticsClientForm_Load);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ChatClientForm_MouseUp);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.LogisticsClientForm_MouseUp);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.LogisticsClientForm_FormClosed);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ChatClientForm_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChatClientForm_MouseMove);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LogisticsClientForm_MouseDown);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.LogisticsClientForm_MouseMove);
             this.panel21.ResumeLayout(false);
             this.panel21.PerformLayout();
             this.ResumeLayout(false);

@@ -457,7 +457,7 @@ namespace LogisticsClient
             buttonEx11.BackgroundImage = LogisticsClient.Properties.Resources.tk5_1;
         }
 
-        private void ChatClientForm_MouseDown(object sender, MouseEventArgs e)
+        private void LogisticsClientForm_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
@@ -471,7 +471,7 @@ namespace LogisticsClient
             }
         }
 
-        private void ChatClientForm_MouseMove(object sender, MouseEventArgs e)
+        private void LogisticsClientForm_MouseMove(object sender, MouseEventArgs e)
         {
             int _x = 0;
 
@@ -491,7 +491,7 @@ namespace LogisticsClient
             }
         }
 
-        private void ChatClientForm_MouseUp(object sender, MouseEventArgs e)
+        private void LogisticsClientForm_MouseUp(object sender, MouseEventArgs e)
         {
             isMouseDown = false;
         }

@@ -88,12 +88,12 @@ namespace LogisticsClient.Tests
             Point start = Ui.Do(() => form.Location);
             var left = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
             Ui.Do(() => Cursor.Position = new Point(100, 100));
-            Ui.Call(form, "ChatClientForm_MouseDown", form, left);
+            Ui.Call(form, "LogisticsClientForm_MouseDown", form, left);
             Ui.Do(() => Cursor.Position = new Point(130, 90));
-            Ui.Call(form, "ChatClientForm_MouseMove", form, left);
-            Ui.Call(form, "ChatClientForm_MouseUp", form, left);
+            Ui.Call(form, "LogisticsClientForm_MouseMove", form, left);
+            Ui.Call(form, "LogisticsClientForm_MouseUp", form, left);
             Ui.Do(() => Cursor.Position = new Point(200, 200));
-            Ui.Call(form, "ChatClientForm_MouseMove", form, left);
+            Ui.Call(form, "LogisticsClientForm_MouseMove", form, left);
             Assert.Equal(new Point(start.X + 30, start.Y - 10), Ui.Do(() => form.Location));
         }
     }
