@@ -106,8 +106,8 @@ namespace LogisticsClient
         {
             // The loop ends on a QUIT message, when the connection is closed or fails, or on a
             // thread abort. Other exceptions are swallowed and the next read is tried.
-            bool exitThread = true;
-            while (exitThread)
+            bool keepReading = true;
+            while (keepReading)
             {
                 try
                 { 
@@ -118,7 +118,7 @@ namespace LogisticsClient
                     int count = sr.Read(b, 0, b.Length);
 
                     // A read of 0 characters means that the server closed the connection.
-                    if (count == 0) exitThread = false;
+                    if (count == 0) keepReading = false;
 
                     // Every send and receive uses Encoding.Default, the system ANSI code page, so
                     // the server must use the same code page.
@@ -159,9 +159,9 @@ namespace LogisticsClient
 
                         // Joined names are trimmed of CR/LF the same way as the initial list and
                         // the GONE removal, so that ListBox.Remove finds them by equality.
-                        String clientoadd = splitdata[1].Trim(new char[] { '\r', '\n' });
+                        String clienttoadd = splitdata[1].Trim(new char[] { '\r', '\n' });
 
-                        this.Invoke((MethodInvoker)delegate { lbChatters.Items.Add(clientoadd); });//把加入的用户加入到列表中
+                        this.Invoke((MethodInvoker)delegate { lbChatters.Items.Add(clienttoadd); });//把加入的用户加入到列表中
                     }//用户加入到聊天室，双方通告
                     if (splitdata[0] == "GONE")
                     {
@@ -182,7 +182,7 @@ namespace LogisticsClient
 
                         clientsocket.Close();
 
-                        exitThread = false;
+                        keepReading = false;
 
                         connected = false;
 
@@ -196,7 +196,7 @@ namespace LogisticsClient
                 catch (System.Exception ex) when (ex is IOException || ex is ObjectDisposedException)
                 {
                     // The connection failed or was closed, so every further read fails as well.
-                    exitThread = false;
+                    keepReading = false;
                 }
                 catch (System.Exception)
                 {
