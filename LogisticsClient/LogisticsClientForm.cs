@@ -84,9 +84,7 @@ namespace LogisticsClient
                 byte[] b = System.Text.Encoding.Default.GetBytes(message);
                 ns.Write(b, 0, b.Length);
                 String Sread = sr.ReadLine();
-                Sread.Trim();
-                String msg = Sread;
-                String[] splitdata = msg.Split('|');
+                String[] splitdata = Sread.Split('|');
                 // Field 0 is the reply tag and the last field is not added. For example, a reply
                 // line "X|ann|bob|" splits into X, ann, bob and "", so only ann and bob are
                 // listed.
@@ -126,11 +124,9 @@ namespace LogisticsClient
                     String[] splitdata = Msg.Split(new char[] { '|' });
                     if (splitdata[0] == "CHAT")
                     {
-                        addchat dd = new addchat(addchatdata);
-
                         // This runs on the receive thread, so the append is marshalled to the UI
                         // thread with Invoke.
-                        this.Invoke(dd, new object[] { String.Join("|", splitdata, 1, splitdata.Length - 1) });
+                        this.Invoke(new addchat(addchatdata), new object[] { String.Join("|", splitdata, 1, splitdata.Length - 1) });
 
                     }
 
@@ -147,15 +143,9 @@ namespace LogisticsClient
                     }
                     if (splitdata[0] == "JOIN")
                     {
-                        addchat dd = new addchat(addchatdata);
+                        this.Invoke(new addchat(addchatdata), new object[] { splitdata[1].Trim() });
 
-                        this.Invoke(dd, new object[] { splitdata[1].Trim() });
-
-                        String data = " has joined the Chat\r\n";
-
-                        addchat dd1 = new addchat(addchatdata);
-
-                        this.Invoke(dd1, new object[] { data });//加入时显示有用户加入到聊天室
+                        this.Invoke(new addchat(addchatdata), new object[] { " has joined the Chat\r\n" });//加入时显示有用户加入到聊天室
 
                         // Joined names are trimmed of CR/LF the same way as the initial list and
                         // the GONE removal, so that ListBox.Remove finds them by equality.
@@ -252,9 +242,6 @@ namespace LogisticsClient
         {
             try
             {
-                string message = "";
-
-
                 if (!privatemode)
                 {
                     // The trailing CRLF is sent because receivers append the text after the tag to
@@ -362,9 +349,6 @@ namespace LogisticsClient
 
                 try
                 {
-                    string message = "";
-
-
                     if (!privatemode)
                     {
                         string theMessage = "CHAT" + '|' + clientname + ": " + ChatOut.Text + "\r\n";
