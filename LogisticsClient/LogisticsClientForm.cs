@@ -218,9 +218,9 @@ namespace LogisticsClient
                 {
                     String theMessage = "GONE" + '|' + clientname;
 
-                    byte[] bbb = System.Text.Encoding.Default.GetBytes(theMessage);
+                    byte[] b = System.Text.Encoding.Default.GetBytes(theMessage);
 
-                    ns.Write(bbb, 0, bbb.Length);
+                    ns.Write(b, 0, b.Length);
 
                     clientsocket.Close();
                 }
@@ -248,9 +248,9 @@ namespace LogisticsClient
                     // the log as it is.
                     string theMessage = "CHAT" + '|' + clientname + ": " + ChatOut.Text + "\r\n";
 
-                    byte[] bbb = System.Text.Encoding.Default.GetBytes(theMessage);
+                    byte[] b = System.Text.Encoding.Default.GetBytes(theMessage);
 
-                    ns.Write(bbb, 0, bbb.Length);
+                    ns.Write(b, 0, b.Length);
 
                     ChatOut.Text = "";
                 }
@@ -266,9 +266,9 @@ namespace LogisticsClient
                     // adds extra fields when the message is split, which the receiver joins again.
                     string theMessage = "PRIV" + '|' + clientname + "|: " + ChatOut.Text + "|" + selecteduser;
 
-                    byte[] bbb = System.Text.Encoding.Default.GetBytes(theMessage);
+                    byte[] b = System.Text.Encoding.Default.GetBytes(theMessage);
 
-                    ns.Write(bbb, 0, bbb.Length);
+                    ns.Write(b, 0, b.Length);
 
                     ChatOut.Text = "";
                 }
@@ -353,9 +353,9 @@ namespace LogisticsClient
                     {
                         string theMessage = "CHAT" + '|' + clientname + ": " + ChatOut.Text + "\r\n";
 
-                        byte[] bbb = System.Text.Encoding.Default.GetBytes(theMessage);
+                        byte[] b = System.Text.Encoding.Default.GetBytes(theMessage);
 
-                        ns.Write(bbb, 0, bbb.Length);
+                        ns.Write(b, 0, b.Length);
 
                         ChatOut.Text = "";
                     }
@@ -367,9 +367,9 @@ namespace LogisticsClient
 
                         string theMessage = "PRIV" + '|' + clientname + "|: " + ChatOut.Text + "|" + selecteduser;
 
-                        byte[] bbb = System.Text.Encoding.Default.GetBytes(theMessage);
+                        byte[] b = System.Text.Encoding.Default.GetBytes(theMessage);
 
-                        ns.Write(bbb, 0, bbb.Length);
+                        ns.Write(b, 0, b.Length);
 
                         ChatOut.Text = "";
                     }
