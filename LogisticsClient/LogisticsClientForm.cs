@@ -207,9 +207,8 @@ namespace LogisticsClient
 
         private void QuitChat()
         {
-            // The receive thread is aborted while it still waits in Read: once the socket is
-            // closed, ReceiveChat retries its failing reads at once, and under Mono an abort
-            // that meets that loop may crash the runtime.
+            // The receive thread is aborted while it still waits in Read, before GONE is sent and
+            // the socket is closed.
             if (receive != null)
                 if (receive.IsAlive) receive.Abort();
             if (connected == true)
